@@ -264,17 +264,6 @@ namespace WCFClient.ServiceStudent {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceStudent.IStudentService")]
-    public interface IStudentService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IStudentService/GetStudent", ReplyAction="http://tempuri.org/IStudentService/GetStudentResponse")]
-        System.Collections.Generic.List<RemotingModel.StudentRemotingModel> GetStudent(NSun.Data.QueryCriteria criteria);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IStudentService/Save", ReplyAction="http://tempuri.org/IStudentService/SaveResponse")]
-        int Save(RemotingModel.StudentRemotingModel student);
-    }
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class StudentServiceClient : System.ServiceModel.ClientBase<WCFClient.ServiceStudent.IStudentService>, WCFClient.ServiceStudent.IStudentService {
