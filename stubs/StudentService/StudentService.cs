@@ -77,12 +77,12 @@ class StudentService : IStudentService
             }).ToList();
 
         // the address that the client's configuration names
-        ClientSection client = ServiceModelSectionGroup.GetSectionGroup(
-            System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(IStudentService).Assembly.Location)).Client;
+        Uri address = ServiceModelSectionGroup.GetSectionGroup(System.Configuration.ConfigurationManager
+            .OpenExeConfiguration(typeof(IStudentService).Assembly.Location)).Client.Endpoints[0].Address;
         ServiceHost host = new ServiceHost(new StudentService(table));
-        host.AddServiceEndpoint(typeof(IStudentService), new NetTcpBinding(SecurityMode.None), client.Endpoints[0].Address);
+        host.AddServiceEndpoint(typeof(IStudentService), new NetTcpBinding(SecurityMode.None), address);
         host.Open();
-        Console.WriteLine("StudentService listening on " + client.Endpoints[0].Address);
+        Console.WriteLine("StudentService listening on " + address);
         Thread.Sleep(Timeout.Infinite);
     }
 }
