@@ -28,6 +28,7 @@ namespace WCFClient
             }));
             
             
+            p.Close();
             Console.ReadKey();
         }
     }

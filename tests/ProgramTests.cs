@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 // Runs the built client exe under Mono against the stand-in service, started on a table that the test writes.
@@ -67,5 +68,26 @@ public class ProgramTests : IDisposable
     {
         Assert.EndsWith("新学生的编号: 7\n", RunClient());
         Assert.Equal("姓名: 戊\n姓名: 王嘻嘻\n姓名: 己\n姓名: 丙\n新学生的编号: 8\n", RunClient());
+    }
+
+    [Fact]
+    public void ClientHoldsNoConnectionToTheServiceWhileItWaitsForAKey()
+    {
+        // script gives the client a terminal, so that ReadKey waits
+        ProcessStartInfo start = new ProcessStartInfo("script", "-qc \"mono '" + Path.Combine(Bin, "WCFClient.exe") + "'\" /dev/null");
+        start.UseShellExecute = false;
+        start.RedirectStandardInput = true;
+        start.RedirectStandardOutput = true;
+        start.StandardOutputEncoding = Encoding.UTF8;
+        start.EnvironmentVariables["LANG"] = "C.UTF-8";
+        Process client = Process.Start(start);
+        while (!client.StandardOutput.ReadLine().Contains("新学生的编号")) { }
+        Thread.Sleep(2000);
+        // an established socket whose remote port is the service's, 8732
+        string tcp = File.ReadAllText("/proc/net/tcp") + File.ReadAllText("/proc/net/tcp6");
+        client.StandardInput.Write("x");
+        client.StandardInput.Close();
+        Assert.True(client.WaitForExit(60000));
+        Assert.DoesNotContain(":221C 01 ", tcp);
     }
 }
