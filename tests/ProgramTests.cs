@@ -38,7 +38,12 @@ public class ProgramTests : IDisposable
 
     static Process Mono(string exe, string args)
     {
-        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args);
+        return Start("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args);
+    }
+
+    static Process Start(string program, string args)
+    {
+        ProcessStartInfo start = new ProcessStartInfo(program, args);
         start.UseShellExecute = false;
         start.RedirectStandardInput = true;
         start.RedirectStandardOutput = true;
@@ -74,13 +79,7 @@ public class ProgramTests : IDisposable
     public void ClientHoldsNoConnectionToTheServiceWhileItWaitsForAKey()
     {
         // script gives the client a terminal, so that ReadKey waits
-        ProcessStartInfo start = new ProcessStartInfo("script", "-qc \"mono '" + Path.Combine(Bin, "WCFClient.exe") + "'\" /dev/null");
-        start.UseShellExecute = false;
-        start.RedirectStandardInput = true;
-        start.RedirectStandardOutput = true;
-        start.StandardOutputEncoding = Encoding.UTF8;
-        start.EnvironmentVariables["LANG"] = "C.UTF-8";
-        Process client = Process.Start(start);
+        Process client = Start("script", "-qc \"mono '" + Path.Combine(Bin, "WCFClient.exe") + "'\" /dev/null");
         while (!client.StandardOutput.ReadLine().Contains("新学生的编号")) { }
         Thread.Sleep(2000);
         // an established socket whose remote port is the service's, 8732
